@@ -1,9 +1,9 @@
 /*
  * Defines a Protocol Buffers message that carries an int version number and at most one
  * transaction chosen from twenty-five kinds, each a nested message kept in a single object field
- * whose kind is tracked by a case enum. A static holder class builds the file descriptor once from
- * embedded bytes and the descriptors of the imported files, and the message's Descriptor reads
- * from it. Typed properties share the one transaction slot, so setting any member replaces
+ * whose kind is tracked by a case enum. The holder in AtomicInnerTransactionReflection.cs builds the
+ * file descriptor once from embedded bytes and the descriptors of the imported files, and the
+ * message's Descriptor reads from it. Typed properties share the one transaction slot, so setting any member replaces
  * whatever was held before and reading a member that is not active returns null. Cloning,
  * equality, hashing, sizing, writing and parsing all branch on the current case. CalculateSize
  * must agree byte for byte with InternalWriteTo, and parsing through InternalMergeFrom merges into
@@ -18,94 +18,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace MelnoFen {
 
-  /// <summary>Holder for reflection information generated from AtomicInnerTransaction.proto</summary>
-  public static class AtomicInnerTransactionReflection {
-    #region Descriptor
-    /// <summary>File descriptor for AtomicInnerTransaction.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      // Reading this property is what triggers the static constructor, so callers always get the
-      // fully built descriptor and never the unassigned field.
-      get { return descriptor; }
-    }
-    /// <summary>
-    /// Assigned exactly once, inside the static constructor below. Both this holder's Descriptor
-    /// and the message class's Descriptor read it, and C# guarantees the static constructor has
-    /// finished before either read returns.
-    /// </summary>
-    private static pbr::FileDescriptor descriptor;
-
-    /// <summary>
-    /// Runs once, on first access to this holder. It builds the descriptor from the embedded bytes
-    /// and links it to the descriptors of the imported files. It also registers the CLR type,
-    /// parser, property names and oneof name, so reflection-based tools such as JsonFormatter can
-    /// find this message's fields.
-    /// </summary>
-    static AtomicInnerTransactionReflection() {
-      // The base64 text holds a serialized descriptor of the proto file. It is decoded to bytes
-      // here and then parsed by FromGeneratedCode, so it must stay intact and agree with the field
-      // numbers and wire tags used throughout the message class.
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChxBdG9taWNJbm5lclRyYW5zYWN0aW9uLnByb3RvEgp3YXZlc2VwYhobRGF0",
-            "YVRyYW5zYWN0aW9uQm9keS5wcm90bxoaUG9saWN5VHJhbnNhY3Rpb25zLnBy",
-            "b3RvGh1Db250cmFjdFRyYW5zYWN0aW9ucy5wcm90bxobTm9kZVRyYW5zYWN0",
-            "aW9ucy5wcm90bxoWVHJhbnNmZXJCb2R5LnByb3RvGhpNYXNzVHJhbnNmZXJC",
-            "b2R5LnByb3RvGg9EYXRhRW50cnkucHJvdG8iwxYKFkF0b21pY0lubmVyVHJh",
-            "bnNhY3Rpb24SEQoHdmVyc2lvbhgBIAEoBUgAEj0KEmdlbmVzaXNUcmFuc2Fj",
-            "dGlvbhjoByABKAsyGC53YXZlc2VwYi5HZW5lc2lzVHJhbnNhY3Rpb25IABJP",
-            "ChlnZW5lc2lzUGVybWl0VHJhbnNhY3Rpb24Y6QcgASgLMiUud2F2ZXNlcGIu",
-            "R2VuZXNpc1Blcm1pdFRyYW5zYWN0aW9uSAASWwofZ2VuZXNpc1JlZ2lzdGVy",
-            "Tm9kZVRyYW5zYWN0aW9uGOoHIAEoCzIqLndhdmVzZXBiLkdlbmVzaXNSZWdp",
-            "c3Rlck5vZGVUcmFuc2FjdGlvbkgAEkMKFXJlZ2lzdGVyTm9kZVRyYW5zYWN0",
-            "aW9uGOsHIAEoCzIhLndhdmVzZXBiLlJlZ2lzdGVyTm9kZVRyYW5zYWN0aW9u",
-            "SAASPwoTY3JlYXRlQWxpYXNUcmFuc2FjdGlvbhjsByABKAsyIC53YXZlc2Vw",
-            "Yi5DcmVhdGVBbGlhc1RyYW5zYWN0aW9uSAASOQoQaXNzdWVUcmFuc2FjdGlv",
-            "bhjtByABKAsyHS53YXZlc2VwYi5Jc3N1ZVRyYW5zYWN0aW9uSAASQQoUcmVp",
-            "c3N1ZVRyYW5zYWN0aW9uGO4HIAEoCzIeLndhdmVzZXBiLlJlaXNzdWVUcmFu",
-            "c2FjdGlvbkgAEjsKEWJ1cm5UcmFuc2FjdGlvbhjvByABKAsyHi53YXZlc2Vw",
-            "Yi5CdXJuVHJhbnNhY3Rpb25IABI7ChFsZWFzZVRyYW5zYWN0aW9uGPCHASAB",
-            "KAsyHi53YXZlc2VwYi5MZWFzZVRyYW5zYWN0aW9uSAASQQoUbGVhc2VDYW5j",
-            "ZWxUcmFuc2FjdGlvbhjxhwEgASgLMh4ud2F2ZXNlcGIuTGVhc2VDYW5jZWxU",
-            "cmFuc2FjdGlvbkgAEkMKFXNwb25zb3JGZWVUcmFuc2FjdGlvbhjyhwEgASgL",
-            "MiEud2F2ZXNlcGIuU3BvbnNvckZlZVRyYW5zYWN0aW9uSAASSQoYc2V0QXNz",
-            "ZXRTY3JpcHRUcmFuc2FjdGlvbhjzhwEgASgLMiQud2F2ZXNlcGIuU2V0QXNz",
-            "ZXRTY3JpcHRUcmFuc2FjdGlvbkgAEjcKD2RhdGFUcmFuc2FjdGlvbhj0hwEg",
-            "ASgLMhsud2F2ZXNlcGIuRGF0YVRyYW5zYWN0aW9uSAASQQoUdHJhbnNmZXJU",
-            "cmFuc2FjdGlvbhj1hwEgASgLMh4ud2F2ZXNlcGIuVHJhbnNmZXJUcmFuc2Fj",
-            "dGlvbkgAEkkKGG1hc3NUcmFuc2ZlclRyYW5zYWN0aW9uGPaHASABKAsyJC53",
-            "YXZlc2VwYi5NYXNzVHJhbnNmZXJUcmFuc2FjdGlvbkgAEjsKEXBlcm1pdFRy",
-            "YW5zYWN0aW9uGPeHASABKAsyHi53YXZlc2VwYi5QZXJtaXRUcmFuc2FjdGlv",
-            "bkgAEkUKFmNyZWF0ZVBvbGljeVRyYW5zYWN0aW9uGPiHASABKAsyJi53YXZl",
-            "c2VwYi5DcmVhdGVQb2xpY3lUcmFuc2FjdGlvbkgAEkUKFnVwZGF0ZVBvbGlj",
-            "eVRyYW5zYWN0aW9uGPmHASABKAsyJi53YXZlc2VwYi5VcGRhdGVQb2xpY3lU",
-            "cmFuc2FjdGlvbkgAEk8KGnBvbGljeURhdGFIYXNoVHJhbnNhY3Rpb24Y+ocB",
-            "IAEoCzIqLndhdmVzZXBiLlBvbGljeURhdGFIYXNoVHJhbnNhY3Rpb25IABJJ",
-            "ChhjcmVhdGVDb250cmFjdFRyYW5zYWN0aW9uGPuHASABKAsyJC53YXZlc2Vw",
-            "Yi5DcmVhdGVDb250cmFjdFRyYW5zYWN0aW9uSAASRwoXY2FsbENvbnRyYWN0",
-            "VHJhbnNhY3Rpb24Y/IcBIAEoCzIlLndhdmVzZXBiLkNhbGxDb250cmFjdFRy",
-            "YW5zYWN0aW9uSAASUQobZXhlY3V0ZWRDb250cmFjdFRyYW5zYWN0aW9uGP2H",
-            "ASABKAsyKi53YXZlc2VwYi5FeGVjdXRlZENvbnRyYWN0VHJhbnNhY3Rpb25I",
-            "ABJHChdkaXNhYmxlQ29udHJhY3RUcmFuc2FjdGlvbhj+hwEgASgLMiUud2F2",
-            "ZXNlcGIuRGlzYWJsZUNvbnRyYWN0VHJhbnNhY3Rpb25IABJJChh1cGRhdGVD",
-            "b250cmFjdFRyYW5zYWN0aW9uGP+HASABKAsyJC53YXZlc2VwYi5VcGRhdGVD",
-            "b250cmFjdFRyYW5zYWN0aW9uSAASPwoTc2V0U2NyaXB0VHJhbnNhY3Rpb24Y",
-            "gIgBIAEoCzIgLndhdmVzZXBiLlNldFNjcmlwdFRyYW5zYWN0aW9uSABCFAoS",
-            "dHJhbnNhY3Rpb25fb25lb2ZiBnByb3RvMw=="));
-      // Each entry in the dependency array reads another holder's Descriptor, which forces that
-      // holder's static constructor to run first, so the nested transaction types resolve while
-      // this descriptor is built. The names array must name real public properties of the message.
-      // The single oneof name "Transaction" is what reflection uses to reach TransactionCase and
-      // ClearTransaction, so renaming any of those members without updating this list breaks
-      // reflection lookups.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::MelnoFen.DataTransactionBodyReflection.Descriptor, global::MelnoFen.PolicyTransactionsReflection.Descriptor, global::MelnoFen.ContractTransactionsReflection.Descriptor, global::MelnoFen.NodeTransactionsReflection.Descriptor, global::MelnoFen.TransferBodyReflection.Descriptor, global::MelnoFen.MassTransferBodyReflection.Descriptor, global::MelnoFen.DataEntryReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::MelnoFen.AtomicInnerTransaction), global::MelnoFen.AtomicInnerTransaction.Parser, new[]{ "Version", "GenesisTransaction", "GenesisPermitTransaction", "GenesisRegisterNodeTransaction", "RegisterNodeTransaction", "CreateAliasTransaction", "IssueTransaction", "ReissueTransaction", "BurnTransaction", "LeaseTransaction", "LeaseCancelTransaction", "SponsorFeeTransaction", "SetAssetScriptTransaction", "DataTransaction", "TransferTransaction", "MassTransferTransaction", "PermitTransaction", "CreatePolicyTransaction", "UpdatePolicyTransaction", "PolicyDataHashTransaction", "CreateContractTransaction", "CallContractTransaction", "ExecutedContractTransaction", "DisableContractTransaction", "UpdateContractTransaction", "SetScriptTransaction" }, new[]{ "Transaction" }, null, null, null)
-          }));
-    }
-    #endregion
-
-  }
   #region Messages
   /// <summary>
   ///  Transactions added to atomic container

@@ -7,7 +7,6 @@
  * for byte with InternalWriteTo. Tags a class does not know are kept in _unknownFields and written
  * back after its known fields.
  */
-using Com.Melnofen.Grpc.Service;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;

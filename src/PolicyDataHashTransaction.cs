@@ -1,8 +1,8 @@
 /*
- * Defines the protobuf message for a policy data hash transaction, plus a reflection holder that
- * builds its descriptor from embedded serialized bytes. The message's Descriptor property reaches
- * that holder through MessageTypes[0], so the holder's static constructor has already run before
- * any reflection use. Serialization goes from WriteTo into InternalWriteTo, which writes only
+ * Defines the protobuf message for a policy data hash transaction. Its descriptor comes from the
+ * holder in PolicyDataHashTransactionReflection.cs: the message's Descriptor property reaches that
+ * holder through MessageTypes[0], so the holder's static constructor has already run before any
+ * reflection use. Serialization goes from WriteTo into InternalWriteTo, which writes only
  * non-default fields in field-number order; CalculateSize uses the same conditions to predict the
  * byte count. Parsing goes from MergeFrom(CodedInputStream) into InternalMergeFrom, which
  * dispatches on wire tags and keeps unrecognised fields in _unknownFields so they survive a round
@@ -15,48 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 namespace MelnoFen {
-  /// <summary>Holder for reflection information generated from protobuf/transactions/policy_data_hash.proto</summary>
-  public static partial class PolicyDataHashTransactionReflection {
-    #region Descriptor
-    /// <summary>File descriptor for protobuf/transactions/policy_data_hash.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    /// <summary>
-    /// Runs once, before Descriptor is first read, so the descriptor field is always set by the
-    /// time the getter returns it.
-    /// </summary>
-    static PolicyDataHashTransactionReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "Ci9wcm90b2J1Zi90cmFuc2FjdGlvbnMvcG9saWN5X2RhdGFfaGFzaC5wcm90",
-            "bxIQd2F2ZXMuZW50ZXJwcmlzZRoyY29tL3dhdmVzLW50cy9leHRlbnNpb25z",
-            "L21pY3Jvc2NyaXB0X2V4dGVuc2lvbi5wcm90bxowY29tL3dhdmVzLW50cy9l",
-            "eHRlbnNpb25zL2F0b21pYy1iYWRnZS5wcm90bxovcHJvdG9idWYvdHJhbnNh",
-            "Y3Rpb25zL21pY3Jvc2NyaXB0X2NhbGwucHJvdG8inwMKGFBvbGljeURhdGFI",
-            "YXNoVHJhbnNhY3Rpb24SCgoCaWQYASABKAwSFwoPc2VuZGVyX3B1YmxpY19r",
-            "ZXkYAiABKAwSEQoJZGF0YV9oYXNoGAMgASgMEhAKCHBvbGljeV9pZBgEIAEo",
-            "DBIRCgl0aW1lc3RhbXAYBSABKAMSCwoDZmVlGAYgASgDEhsKDmZlZV9hc3Nl",
-            "dF9pZBgHIAEoDEgAiAEBEi4KDGF0b21pY19iYWRnZRgIIAEoCzIYLndhdmVz",
-            "LmVudGVycHJpc2UuQXRvbWljQmFkZ2USDgoGcHJvb2ZzGAkgAygMEhQKDHNl",
-            "bmRlcl9hZGRyZXNzGAogASgMQhEKD19mZWVfYXNzZXRfaWRCM4oBMGNvbS53",
-            "YXZlcy5lbnRlcnByaXNlLnNlcnZpY2UuY2FsbHMuYXBpLmdycGMucHJvdG9i",
-            "dWZiBnByb3RvMw=="));
-      // The three dependency descriptors are passed so that types the decoded bytes refer to, such
-      // as the badge message, can be resolved. The property-name array maps each declared field,
-      // in order, to a CLR property, so renaming a property without regenerating breaks
-      // reflection-based access such as JSON formatting.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::MelnoFen.MicroscriptExtensionReflection.Descriptor, global::MelnoFen.AtomicBadgeReflection.Descriptor, global::MelnoFen.MicroscriptCallReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::MelnoFen.PolicyDataHashTransaction), global::MelnoFen.PolicyDataHashTransaction.Parser, new[]{ "Id", "SenderPublicKey", "DataHash", "PolicyId", "Timestamp", "Fee", "FeeAssetId", "AtomicBadge", "Proofs", "SenderAddress" }, new[]{ "FeeAssetId" }, null, null, null, null)
-          }));
-    }
-    #endregion
-
-  }
   #region Messages
   /// <summary>
   ///* PolicyDataHash
