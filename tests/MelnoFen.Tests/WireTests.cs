@@ -57,8 +57,9 @@ namespace MelnoFen.Tests {
       var parsed = MessageFiller.New(type).Descriptor.Parser.ParseFrom(withUnknown);
       Assert.Equal(withUnknown, parsed.ToByteArray());
 
+      byte[] whole = known.Length > 0 ? known : withUnknown;  // a message with no fields has only the unknown one
       Assert.Throws<InvalidProtocolBufferException>(
-          () => parsed.Descriptor.Parser.ParseFrom(known.Take(known.Length - 1).ToArray()));
+          () => parsed.Descriptor.Parser.ParseFrom(whole.Take(whole.Length - 1).ToArray()));
     }
   }
 }
