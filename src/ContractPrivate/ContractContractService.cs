@@ -118,7 +118,7 @@ public static partial class ContractContractServiceReflection {
     // name, which groups CreateData and CallData. CommitExecutionResponse passes null field names
     // because it has no fields.
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-        new pbr::FileDescriptor[] { global::MelnoFen.ContractPrivate.ContractAssetOperationReflection.Descriptor, global::MelnoFen.ContractPrivate.ContractTransferInReflection.Descriptor, global::MelnoFen.ContractPrivate.DataEntryReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
+        new pbr::FileDescriptor[] { global::MelnoFen.ContractAssetOperationReflection.Descriptor, global::MelnoFen.ContractTransferInReflection.Descriptor, global::MelnoFen.DataEntryReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::MelnoFen.ContractPrivate.CalculateAssetIdRequest), global::MelnoFen.ContractPrivate.CalculateAssetIdRequest.Parser, new[]{ "Nonce" }, null, null, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::MelnoFen.ContractPrivate.ContractBalancesRequest), global::MelnoFen.ContractPrivate.ContractBalancesRequest.Parser, new[]{ "AssetsIds" }, null, null, null, null),
