@@ -485,8 +485,8 @@ public sealed class NodeConfigResponse : pb::IMessage<NodeConfigResponse>
     if (other.Consensus != global::MelnoFen.ConsensusType.UnknownConsensusType) {
       Consensus = other.Consensus;
     }
-    minimumFee_.Add(other.minimumFee_);
-    additionalFee_.Add(other.additionalFee_);
+    minimumFee_.MergeFrom(other.minimumFee_);
+    additionalFee_.MergeFrom(other.additionalFee_);
     if (other.MaxTransactionsInMicroBlock != 0) {
       MaxTransactionsInMicroBlock = other.MaxTransactionsInMicroBlock;
     }

@@ -46,6 +46,19 @@ namespace MelnoFen.Tests {
     }
 
     [Fact]
+    public void MergeKeepsTheOthersFeeForASharedKey() {
+      var other = new NodeConfigResponse { MinimumFee = { { "4", 200000 } }, AdditionalFee = { { "11", 7 } } };
+      var typed = Config();
+      typed.MergeFrom(other);
+      Assert.Equal(200000, typed.MinimumFee["4"]);
+      Assert.Equal(0, typed.MinimumFee["103"]);
+      Assert.Equal(7, typed.AdditionalFee["11"]);
+      var wire = Config();
+      wire.MergeFrom(other.ToByteArray());
+      Assert.Equal(wire, typed);
+    }
+
+    [Fact]
     public void UndeclaredEnumNumbersSurvive() {
       var config = new NodeConfigResponse { Consensus = (ConsensusType)7, PkiMode = (PkiMode)9 };
       var parsed = NodeConfigResponse.Parser.ParseFrom(config.ToByteArray());
