@@ -4,7 +4,7 @@
  * descriptor bytes and resolves the 25 descriptors of the transaction kinds the message can carry.
  * It then binds AtomicInnerTransaction and its parser to the result. The message has a Version
  * property plus 25 transaction properties grouped under one oneof named Transaction, so, like the
- * contract wrapper earlier, it holds at most one kind at a time.
+ * contract oneof of ExecutableTransaction, it holds at most one kind at a time.
  */
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
@@ -113,8 +113,8 @@ namespace MelnoFen {
             "dGlvbi5wcm90b2J1Zlobd2F2ZXNlbnRlcnByaXNlLmNvbS93ZXByb3RvqgIP",
             "V2F2ZXNFbnRlcnByaXNlYgZwcm90bzM="));
       // Each dependency is read through its own reflection class, which runs that class's static
-      // constructor first. Among them are the three genesis descriptors built elsewhere in this
-      // document, and ExecutedContractTransactionReflection. The 26 names, Version followed by the
+      // constructor first. Among them are the three genesis descriptors, each built in its own
+      // file, and ExecutedContractTransactionReflection. The 26 names, Version followed by the
       // 25 kinds, must follow the message's field order in the descriptor bytes. The single oneof
       // name Transaction groups the 25 kinds, and the remaining nulls mean no nested enums,
       // extensions or nested types.

@@ -225,7 +225,7 @@ namespace MelnoFen {
 
     /// <summary>
     /// One storage slot is shared by all four payload properties. Its runtime type matches
-    /// blockchainEventCase_ because the setters and ClearBlockchainEvent are the only code shown
+    /// blockchainEventCase_ because the setters and ClearBlockchainEvent are the only code
     /// that writes either field, and they write both together.
     /// </summary>
     private object blockchainEvent_;
